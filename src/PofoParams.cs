@@ -7,5 +7,5 @@ public class PofoParams : MonoBehaviour
     /// </summary>
     public enum BodyPart { None = -1, Head, RightTorso, CenterTorso, LeftTorso, RightArm, LeftArm, RightJumpJet, LeftJumpJet, RightLeg, LeftLeg }
 
-    public PofoParams.BodyPart bodyPart;
+    public BodyPart bodyPart;
 }
